@@ -25,7 +25,7 @@ namespace Video_Player
             }
             else
             {
-                WindowVlcInitialize window = new WindowVlcInitialize();
+                new WindowVlcInitialize();
                 // Hidden rather than closed, and never shown in this branch.
                 this.Hide();
             }
@@ -34,7 +34,7 @@ namespace Video_Player
         {
             // Stop first so the tick fires once and only one player window is created.
             logoTimer.Stop();
-            WindowVlcInitialize window = new WindowVlcInitialize();
+            new WindowVlcInitialize();
             this.Hide();
         }
     }
